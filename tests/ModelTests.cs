@@ -51,7 +51,6 @@ namespace Sellerix.PaymentStatistic.DAL.Tests
             Assert.Equal(((short)1, (byte)2, 0), (empty.AmountType, empty.Action, empty.Amount));
 
             var statistic = new SimpleStatistic(3, 4, 5);
-            statistic.Update();
             statistic.Update(null);
             Assert.Equal(((short)3, (byte)4, 5), (statistic.AmountType, statistic.Action, statistic.Amount));
         }
